@@ -492,7 +492,7 @@ namespace RBInterface
             RBDocument.SelectedSlotName = Settings1.Default.SlotName;
 
             RBDocument.PrjTitle = Settings1.Default.PrjTitle;
-            RBDocument.SelectedSlotName = Settings1.Default.SlotName;
+            RBDocument.SelectedSlot = Settings1.Default.SlotDate;
                 
 
             RBStatus cStatus = RBConnect.Connect(RBDocument.Url, RBDocument.Login, RBDocument.Pwd);
