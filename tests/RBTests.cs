@@ -241,7 +241,7 @@ namespace Parts.Tests
 			RBStatus status = RunWizard( RBConnect.DoWizardSlots,
 				( typeof( RBWizardCForm ), c =>
 				{
-					Assert.Equal( 0, Find<ListBox>( c, "lstSlots" ).Items.Count );
+					Assert.Empty( Find<ListBox>( c, "lstSlots" ).Items );
 					Find<DateTimePicker>( c, "dtpDate" ).Value = new DateTime( 2026, 10, 11 );
 					Find<TextBox>( c, "txtLabel" ).Text = "Visit";
 					Click( c, "btnAdd" );

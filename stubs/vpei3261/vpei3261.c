@@ -30,6 +30,7 @@
 #include <time.h>
 
 #define ORD(n) __asm__("\"#" #n "\"")
+#define COUNT(p, head) for (p = (head), n = 0; p; p = p->next, n++)
 #define NTH(p, head, i) for (p = (i) < 0 ? NULL : (head), n = (i); p && n > 0; p = p->next, n--)
 
 typedef struct Block { struct Block *next; } Block;
@@ -282,8 +283,9 @@ void VpeSetTplMaster(Template *t, int yes_no) { }
 int VpeGetTplDataSourceCount(Template *t) ORD(2069);
 int VpeGetTplDataSourceCount(Template *t)
 {
-	int n = 0;
-	for (Source *s = t ? t->sources : NULL; s; s = s->next) n++;
+	Source *s;
+	int n;
+	COUNT(s, t ? t->sources : NULL);
 	return n;
 }
 
@@ -308,8 +310,9 @@ void VpeGetDataSourceDescription(Source *s, char *buf, unsigned *size) { if (s) 
 int VpeGetDataSourceFieldCount(Source *s) ORD(2103);
 int VpeGetDataSourceFieldCount(Source *s)
 {
-	int n = 0;
-	for (Field *f = s ? s->fields : NULL; f; f = f->next) n++;
+	Field *f;
+	int n;
+	COUNT(f, s ? s->fields : NULL);
 	return n;
 }
 
@@ -344,8 +347,9 @@ void VpeClearTplFields(Template *t)
 int VpeGetTplPageCount(Template *t) ORD(2052);
 int VpeGetTplPageCount(Template *t)
 {
-	int n = 0;
-	for (Page *p = t ? t->pages : NULL; p; p = p->next) n++;
+	Page *p;
+	int n;
+	COUNT(p, t ? t->pages : NULL);
 	return n;
 }
 
