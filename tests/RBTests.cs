@@ -66,7 +66,7 @@ namespace Parts.Tests
 			var queue = new Queue<(Type form, Action<Form> act)>( steps );
 			var clock = Stopwatch.StartNew();
 			Exception failure = null;
-			using ( var timer = new Timer { Interval = 50 } )
+			using ( var timer = new System.Windows.Forms.Timer { Interval = 50 } )
 			{
 				timer.Tick += ( s, e ) =>
 				{
@@ -75,7 +75,7 @@ namespace Parts.Tests
 					try
 					{
 						if ( form != null ) { queue.Dequeue().act( form ); clock.Restart(); }
-						else if ( clock.Elapsed.TotalSeconds > 20 ) throw new TimeoutException( "the wizard stalled" );
+						else if ( clock.Elapsed.TotalSeconds > 20 ) throw new TimeoutException( "the wizard stalled at: " + string.Join( ", ", shown.Select( f => f.GetType().Name + " " + f.Text ) ) );
 					}
 					catch ( Exception x )
 					{
@@ -251,6 +251,27 @@ namespace Parts.Tests
 			Assert.Equal( new[] { "Eta", "11-10-2026", "Visit" }, new[] { RBConnect.ProjectName, RBConnect.Slot, RBConnect.SlotName } );
 			RBConnect.GetProjectById( id, out RBProject project );
 			Assert.Equal( "Visit", project.DateWithLabels.Single().Label );
+		}
+
+		[Fact]
+		public void CallsFromAWinFormsEventDoNotWaitForIt()
+		{
+			var statuses = new List<RBStatus>();
+			var clock = Stopwatch.StartNew();
+			using ( var form = new Form() )
+			using ( var timer = new System.Windows.Forms.Timer { Interval = 10 } )
+			{
+				timer.Tick += ( s, e ) =>
+				{
+					timer.Stop();
+					for ( int i = 0; i < 20; i++ ) statuses.Add( RBConnect.AddProject( "Lambda", out int id ) );
+					form.Close();
+				};
+				timer.Start();
+				Application.Run( form );
+			}
+			Assert.All( statuses, status => Assert.Equal( RBStatus.eOk, status ) );
+			Assert.True( clock.Elapsed.TotalSeconds < 10 );
 		}
 
 		[Fact]
