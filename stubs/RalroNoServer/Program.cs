@@ -92,8 +92,7 @@ namespace RalroNoServer
             string csOp = cCall.Name.LocalName;
             var cResult = new XElement(Bim + "return");
             string csError;
-            lock (m_lProjects)
-                csError = csOp == "MAPLogin" ? Login(cContext, dFields) : !HasSession(cContext.Request) ? "Not logged in" : Answer(csOp, dFields, cResult);
+            csError = csOp == "MAPLogin" ? Login(cContext, dFields) : !HasSession(cContext.Request) ? "Not logged in" : Answer(csOp, dFields, cResult);
             cResult.AddFirst(new XElement(Bim + "state", csError == null ? "0" : "1"), new XElement(Bim + "ErrorMessage", csError ?? ""));
 
             var cReply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap.NamespaceName),
