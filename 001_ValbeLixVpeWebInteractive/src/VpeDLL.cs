@@ -480,72 +480,72 @@ namespace ValbeLix.VpeWebInteractive
 
       [DllImport("vpei3261.dll", EntryPoint = "#260"), SuppressUnmanagedCodeSecurity]
       public static extern void VpeLicenseU(IntPtr hDoc, String serial1, String serial2);
-      [DllImport("vpei3261.dll", EntryPoint = "#261"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#261", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeOpenDocU(IntPtr hWndParent, String title, int flags);
-      [DllImport("vpei3261.dll", EntryPoint = "#262"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#262", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeOpenDocFileU(IntPtr hWndParent, String file_name, String title, int flags);
 
-      [DllImport("vpei3261.dll", EntryPoint = "#263"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#263", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeBarcodeU(IntPtr hDoc, double x, double y, double x2, double y2, int code_type, String code, String add_code);
-      [DllImport("vpei3261.dll", EntryPoint = "#264"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#264", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetPictureTypesU(IntPtr hDoc,  StringBuilder s, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#265"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#265", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpePictureU(IntPtr hDoc, double x, double y, double x2, double y2, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#266"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#266", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetFontU(IntPtr hDoc, String name, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#267"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#267", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSelectFontU(IntPtr hDoc, String name, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#268"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#268", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetFontNameU(IntPtr hDoc, String name);
-      [DllImport("vpei3261.dll", EntryPoint = "#269"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#269", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpePrintU(IntPtr hDoc, double x, double y, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#270"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#270", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpePrintBoxU(IntPtr hDoc, double x, double y, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#271"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#271", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeWriteU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#272"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#272", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeWriteBoxU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#273"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#273", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeDefineHeaderU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#274"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#274", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeDefineFooterU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#275"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#275", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeWriteDocU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#276"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#276", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeReadDocU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#277"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#277", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderPrintU(IntPtr hDoc, double x, double y, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#278"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#278", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderPrintBoxU(IntPtr hDoc, double x, double y, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#279"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#279", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderWriteU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#280"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#280", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderWriteBoxU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#281"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#281", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderPictureU(IntPtr hDoc, double width, double height, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#282"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#282", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetPicturePageCountU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#283"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#283", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetFontNameU(IntPtr hDoc, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#284"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#284", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetFontControlU(IntPtr hDoc, String font_name, String subst_font_name, int do_embed, int do_subset);
-      [DllImport("vpei3261.dll", EntryPoint = "#285"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#285", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetUserPasswordU(IntPtr hDoc, String user_password);
-      [DllImport("vpei3261.dll", EntryPoint = "#286"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#286", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetOwnerPasswordU(IntPtr hDoc, String owner_password);
-      [DllImport("vpei3261.dll", EntryPoint = "#287"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#287", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetAuthorU(IntPtr hDoc, String author);
-      [DllImport("vpei3261.dll", EntryPoint = "#288"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#288", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetTitleU(IntPtr hDoc, String title);
-      [DllImport("vpei3261.dll", EntryPoint = "#289"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#289", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetSubjectU(IntPtr hDoc, String subject);
-      [DllImport("vpei3261.dll", EntryPoint = "#290"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#290", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetKeywordsU(IntPtr hDoc, String keywords);
-      [DllImport("vpei3261.dll", EntryPoint = "#291"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#291", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetCreatorU(IntPtr hDoc, String creator);
-      [DllImport("vpei3261.dll", EntryPoint = "#292"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#292", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeAddBookmarkU(IntPtr hDoc, IntPtr parent, String title);
-      [DllImport("vpei3261.dll", EntryPoint = "#293"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#293", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetFontSubstitutionU(IntPtr hDoc, String original_font, String subst_font);
 
       [DllImport("vpei3261.dll", EntryPoint = "#294"), SuppressUnmanagedCodeSecurity]
@@ -839,55 +839,55 @@ namespace ValbeLix.VpeWebInteractive
       public static extern void VpeSetEngineRenderMode(IntPtr hDoc, int mode);
       [DllImport("vpei3261.dll", EntryPoint = "#426"), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetEngineRenderMode(IntPtr hDoc);
-      [DllImport("vpei3261.dll", EntryPoint = "#427"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#427", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetupPrinterU(IntPtr hDoc, String file_name, int dialog_control);
-      [DllImport("vpei3261.dll", EntryPoint = "#428"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#428", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpePictureResNameU(IntPtr hDoc, double x, double y, double x2, double y2, int hInstance, String res_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#429"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#429", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeWriteStatusbarU(IntPtr hDoc, String text);
-      [DllImport("vpei3261.dll", EntryPoint = "#430"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#430", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderPictureResNameU(IntPtr hDoc, double width, double height, int hInstance, String res_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#431"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#431", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetDeviceU(IntPtr hDoc, String device);
-      [DllImport("vpei3261.dll", EntryPoint = "#432"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#432", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDeviceU(IntPtr hDoc, StringBuilder device, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#433"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#433", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDevEntryU(IntPtr hDoc, int index, StringBuilder device, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#434"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#434", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDevPaperBinNameU(IntPtr hDoc, int index, StringBuilder bin_name, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#435"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#435", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetDevFileNameU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#436"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#436", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDevFileNameU(IntPtr hDoc, StringBuilder file_name, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#437"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#437", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetDevJobNameU(IntPtr hDoc, String job_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#438"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#438", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDevJobNameU(IntPtr hDoc, StringBuilder job_name, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#439"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#439", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeDevSendDataU(IntPtr hDoc, String data, int size);
-      [DllImport("vpei3261.dll", EntryPoint = "#440"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#440", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeReadPrinterSetupU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#441"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#441", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeWritePrinterSetupU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#442"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#442", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetMailSubjectU(IntPtr hDoc, String subject);
-      [DllImport("vpei3261.dll", EntryPoint = "#443"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#443", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetMailTextU(IntPtr hDoc, String text);
-      [DllImport("vpei3261.dll", EntryPoint = "#444"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#444", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetMailSenderU(IntPtr hDoc, String sender);
-      [DllImport("vpei3261.dll", EntryPoint = "#445"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#445", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeAddMailReceiverU(IntPtr hDoc, String receiver, int recip_class);
-      [DllImport("vpei3261.dll", EntryPoint = "#446"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#446", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeAddMailAttachmentU(IntPtr hDoc,  String path, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#447"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#447", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetResourceStringU(IntPtr hDoc, int resource_id, String text);
-      [DllImport("vpei3261.dll", EntryPoint = "#448"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#448", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetOpenFileNameU(IntPtr hDoc, StringBuilder file_name, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#449"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#449", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetOpenFileNameU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#450"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#450", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetSaveFileNameU(IntPtr hDoc, StringBuilder file_name, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#451"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#451", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetSaveFileNameU(IntPtr hDoc, String file_name);
 #endregion
 #region VPE 6.1 additional entry points
@@ -1278,69 +1278,69 @@ namespace ValbeLix.VpeWebInteractive
       public static extern void VpeSetInsertAtBottomZOrder(IntPtr hDoc,int yes_no);
       [DllImport("vpei3261.dll", EntryPoint = "#1183"), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetInsertAtBottomZOrder(IntPtr hDoc);
-      [DllImport("vpei3261.dll", EntryPoint = "#1184"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1184", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeWriteRTFU(IntPtr hDoc, double x, double y, double x2, double y2,String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#1185"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1185", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeWriteBoxRTFU(IntPtr hDoc, double x, double y, double x2, double y2,String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#1186"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1186", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeWriteRTFFileU(IntPtr hDoc, double x, double y, double x2, double y2,String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#1187"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1187", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeWriteBoxRTFFileU(IntPtr hDoc, double x, double y, double x2, double y2,String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#1188"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1188", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetRTFFontU(IntPtr hDoc, int ID, String name);
-      [DllImport("vpei3261.dll", EntryPoint = "#1189"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1189", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderRTFU(IntPtr hDoc, double x, double y, double x2, double y2,String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#1190"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1190", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderBoxRTFU(IntPtr hDoc, double x, double y, double x2, double y2,String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#1191"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1191", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderRTFFileU(IntPtr hDoc, double x, double y, double x2, double y2,String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#1192"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1192", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderBoxRTFFileU(IntPtr hDoc, double x, double y, double x2, double y2,String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#1193"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1193", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeChartDataAddLegendU(IntPtr hDoc, IntPtr hChartData, String legend);
-      [DllImport("vpei3261.dll", EntryPoint = "#1194"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1194", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeChartDataAddXLabelU(IntPtr hDoc, IntPtr hChartData, String xlabel);
-      [DllImport("vpei3261.dll", EntryPoint = "#1195"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1195", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeChartDataAddYLabelU(IntPtr hDoc, IntPtr hChartData, String ylabel);
-      [DllImport("vpei3261.dll", EntryPoint = "#1196"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1196", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeChartDataSetXAxisTitleU(IntPtr hDoc, IntPtr hChartData, String x_axis_title);
-      [DllImport("vpei3261.dll", EntryPoint = "#1197"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1197", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeChartDataSetYAxisTitleU(IntPtr hDoc, IntPtr hChartData, String y_axis_title);
-      [DllImport("vpei3261.dll", EntryPoint = "#1198"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1198", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetChartTitleU(IntPtr hDoc, String title);
-      [DllImport("vpei3261.dll", EntryPoint = "#1199"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1199", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetChartSubTitleU(IntPtr hDoc, String subtitle);
-      [DllImport("vpei3261.dll", EntryPoint = "#1200"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1200", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetChartFootNoteU(IntPtr hDoc, String footnote);
-      [DllImport("vpei3261.dll", EntryPoint = "#1201"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1201", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeDataMatrixU(IntPtr hDoc, double x, double y, double x2, double y2, String lpszText);
-      [DllImport("vpei3261.dll", EntryPoint = "#1202"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1202", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderDataMatrixU(IntPtr hDoc, String lpszText, double nWidth, double nHeight, double nModuleWidth);
-      [DllImport("vpei3261.dll", EntryPoint = "#1203"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1203", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeMaxiCodeU(IntPtr hDoc, double x, double y, double x2, double y2, String lpszText);
-      [DllImport("vpei3261.dll", EntryPoint = "#1204"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1204", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderMaxiCodeU(IntPtr hDoc, String lpszText);
-      [DllImport("vpei3261.dll", EntryPoint = "#1205"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1205", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeMaxiCodeExU(IntPtr hDoc, double x, double y, double x2, double y2, int nMode, String lpszZip, int nCountryCode, int nServiceClass, String lpszMessage, int nSymbolNumber, int nSymbolCount);
-      [DllImport("vpei3261.dll", EntryPoint = "#1206"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1206", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderMaxiCodeExU(IntPtr hDoc, int nMode, String lpszZip, int nCountryCode, int nServiceClass, String lpszMessage, int nSymbolNumber, int nSymbolCount);
-      [DllImport("vpei3261.dll", EntryPoint = "#1207"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1207", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpePDF417U(IntPtr hDoc, double x, double y, double x2, double y2, String lpszText);
-      [DllImport("vpei3261.dll", EntryPoint = "#1208"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1208", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderPDF417U(IntPtr hDoc, String lpszText, double nWidth, double nHeight, double nModuleWidth);
-      [DllImport("vpei3261.dll", EntryPoint = "#1209"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1209", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetAztecIDU(IntPtr hDoc, String id);
-      [DllImport("vpei3261.dll", EntryPoint = "#1210"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1210", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeAztecU(IntPtr hDoc, double x, double y, double x2, double y2, String lpszText);
-      [DllImport("vpei3261.dll", EntryPoint = "#1211"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1211", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderAztecU(IntPtr hDoc, String lpszText, double nWidth, double nHeight, double nModuleWidth);
-      [DllImport("vpei3261.dll", EntryPoint = "#1212"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1212", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpePictureStreamU(IntPtr hDoc, IntPtr hStream, double x, double y, double x2, double y2,  String identifier);
-      [DllImport("vpei3261.dll", EntryPoint = "#1213"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1213", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeRenderPictureStreamU(IntPtr hDoc, IntPtr hStream, double width, double height, String identifier);
-      [DllImport("vpei3261.dll", EntryPoint = "#1214"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1214", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeWriteDocPageRangeU(IntPtr hDoc, String file_name, int from_page, int to_page);
-      [DllImport("vpei3261.dll", EntryPoint = "#1215"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1215", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeReadDocPageRangeU(IntPtr hDoc, String file_name, int from_page, int to_page);
       [DllImport("vpei3261.dll", EntryPoint = "#1216"), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetJpegExportOptions(IntPtr hDoc, int options);
@@ -1407,9 +1407,9 @@ namespace ValbeLix.VpeWebInteractive
       public static extern void VpeSetPrintScale(IntPtr hDoc, double  scale);
       [DllImport("vpei3261.dll", EntryPoint = "#1244"), SuppressUnmanagedCodeSecurity]
       public static extern double VpeGetPrintScale(IntPtr hDoc);
-      [DllImport("vpei3261.dll", EntryPoint = "#1245"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1245", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpePictureExportPageU(IntPtr hDoc, String file_name, int page_no);
-      [DllImport("vpei3261.dll", EntryPoint = "#1246"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#1246", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpePictureExportU(IntPtr hDoc, String file_name, int page_no, double x, double y, double x2, double y2);
 #endregion
 
@@ -1726,79 +1726,79 @@ namespace ValbeLix.VpeWebInteractive
       [DllImport("vpei3261.dll", EntryPoint = "#2138"), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeGetTplPageObjVpeObject(IntPtr hPage, int index);
       ////////////////////////////////////////////////////////////////////////
-      [DllImport("vpei3261.dll", EntryPoint = "#2139"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2139", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeLoadTemplateU(IntPtr hDoc, String file_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#2140"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2140", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeLoadTemplateAuthKeyU(IntPtr hDoc, String file_name, int key1, int key2, int key3, int key4);
-      [DllImport("vpei3261.dll", EntryPoint = "#2141"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2141", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern double VpeFormFieldU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#2142"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2142", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeRenderFormFieldU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#2143"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2143", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsStringU(IntPtr hTemplate, String data_source_prefix, String field_name,  StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2144"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2144", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsStringU(IntPtr hTemplate, String data_source_prefix, String field_name, String value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2145"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2145", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsIntegerU(IntPtr hTemplate, String data_source_prefix, String field_name, ref int value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2146"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2146", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsIntegerU(IntPtr hTemplate, String data_source_prefix, String field_name, int value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2147"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2147", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsNumberU(IntPtr hTemplate, String data_source_prefix, String field_name, ref double value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2148"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2148", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsNumberU(IntPtr hTemplate, String data_source_prefix, String field_name,  double value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2149"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2149", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsDateTimeU(IntPtr hTemplate, String data_source_prefix, String field_name, ref int year, ref int month, ref int day, ref int hour, ref int minute, ref int second, ref int msec);
-      [DllImport("vpei3261.dll", EntryPoint = "#2150"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2150", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsDateTimeU(IntPtr hTemplate, String data_source_prefix, String field_name,  int year, int month, int day, int hour, int minute, int second, int msec);
-      [DllImport("vpei3261.dll", EntryPoint = "#2151"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2151", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsOleDateTimeU(IntPtr hTemplate, String data_source_prefix, String field_name, ref double value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2152"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2152", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsOleDateTimeU(IntPtr hTemplate, String data_source_prefix, String field_name, double value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2153"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2153", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsJavaDateTimeU(IntPtr hTemplate, String data_source_prefix, String field_name, ref double value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2154"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2154", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsJavaDateTimeU(IntPtr hTemplate, String data_source_prefix, String field_name,   double value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2155"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2155", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetTplFieldAsBooleanU(IntPtr hTemplate, String data_source_prefix, String field_name,  ref int value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2156"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2156", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetTplFieldAsBooleanU(IntPtr hTemplate, String data_source_prefix, String field_name,  int value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2157"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2157", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetTplDataSourceFileNameU(IntPtr hTemplate,  int data_source_index,  StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2158"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2158", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetTplDataSourcePrefixU(IntPtr hTemplate,  int data_source_index,  StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2159"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2159", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetTplDataSourceDescriptionU(IntPtr hTemplate,  int data_source_index,  StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2160"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2160", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetTplFieldNameU(IntPtr hTemplate,  int data_source_index,  int field_index,  StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2161"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2161", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetTplFieldDescriptionU(IntPtr hTemplate,  int data_source_index,  int field_index,  StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2162"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2162", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeFindTplFieldObjectU(IntPtr hTemplate, String data_source_prefix, String field_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#2163"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2163", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeFindTplVpeObjectU(IntPtr hTemplate, String object_name);
-      [DllImport("vpei3261.dll", EntryPoint = "#2164"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2164", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetFieldAsStringU(IntPtr hField, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2165"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2165", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetFieldAsStringU(IntPtr hField, String value);
-      [DllImport("vpei3261.dll", EntryPoint = "#2166"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2166", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetFieldNameU(IntPtr hField, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2167"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2167", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetFieldDescriptionU(IntPtr hField, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2168"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2168", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDataSourceFileNameU(IntPtr hDataSource, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2169"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2169", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDataSourcePrefixU(IntPtr hDataSource, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2170"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2170", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetDataSourceDescriptionU(IntPtr hDataSource, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2171"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2171", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetObjNameU(IntPtr hObject, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2172"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2172", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetObjTextU(IntPtr hObject, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2173"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2173", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetObjResolvedTextU(IntPtr hObject, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2174"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2174", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeGetObjPictureFileNameU(IntPtr hObject, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#2175"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#2175", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern void VpeSetObjPictureFileNameU(IntPtr hObject, String value);
 #endregion
 #region VPE 6.1 additional entry points (Control API)
@@ -1874,15 +1874,15 @@ namespace ValbeLix.VpeWebInteractive
       public static extern int VpeGetControlAsString(IntPtr hControl, StringBuilder value, ref uint size);
       [DllImport("vpei3261.dll", EntryPoint = "#3026"), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetControlAsString(IntPtr hControl, String value);
-      [DllImport("vpei3261.dll", EntryPoint = "#3027"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#3027", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeFormFieldControlU(IntPtr hDoc, double x, double y, double x2, double y2, String s);
-      [DllImport("vpei3261.dll", EntryPoint = "#3028"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#3028", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetFocusControlByNameU(IntPtr hDoc, IntPtr hTemplate, String name);
-      [DllImport("vpei3261.dll", EntryPoint = "#3029"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#3029", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern IntPtr VpeFindControlU(IntPtr hTemplate, String name);
-      [DllImport("vpei3261.dll", EntryPoint = "#3030"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#3030", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeGetControlAsStringU(IntPtr hControl, StringBuilder value, ref uint size);
-      [DllImport("vpei3261.dll", EntryPoint = "#3031"), SuppressUnmanagedCodeSecurity]
+      [DllImport("vpei3261.dll", EntryPoint = "#3031", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
       public static extern int VpeSetControlAsStringU(IntPtr hControl, String value);
       ////////////////////////////////////////////////////////////////////////
 #endregion
