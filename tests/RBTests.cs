@@ -1,19 +1,23 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using RBInterface;
 using RealBimInterface.Object;
+using SolnoNex;
 using SolnoNex.RalroNoService;
 using Xunit;
 
 namespace Parts.Tests
 {
-	// The server replacement on a free local port, and the saved settings in a temporary folder.
+	// The server replacement on a free local port, and the saved settings and the key that protects
+	// their password in a temporary folder.
 	public class RBServerFixture : IDisposable
 	{
 		public readonly string Url, Folder = Path.Combine( Path.GetTempPath(), "rbtests-" + Guid.NewGuid().ToString( "N" ) );
@@ -23,6 +27,7 @@ namespace Parts.Tests
 		{
 			Directory.CreateDirectory( Folder );
 			Environment.SetEnvironmentVariable( "XDG_DATA_HOME", Path.Combine( Folder, "settings" ) );
+			Environment.SetEnvironmentVariable( "XDG_CONFIG_HOME", Path.Combine( Folder, "settings" ) );
 			Url = "http://127.0.0.1:" + FreePort() + "/";
 			server = new RalroNoServer.Server( Url, "demo", "secret", Path.Combine( Folder, "uploads" ) );
 			server.Start();
@@ -102,7 +107,7 @@ namespace Parts.Tests
 		public void R1_Connect()
 		{
 			RBConnect.SetSerial( "abc" );
-			Assert.Equal( "http://abc.service-host.example/realbim/services?wsdl", RBConnect.GetUrlBase() );
+			Assert.Equal( "https://abc.service-host.example/realbim/services?wsdl", RBConnect.GetUrlBase() );
 			Assert.Equal( "http://abc.service-host.example/realbim", RBConnect.GetUrl() );
 			Assert.Equal( RBStatus.eOk, RBConnect.Connect( fx.Url, "demo", "secret" ) );
 		}
@@ -118,6 +123,28 @@ namespace Parts.Tests
 			Assert.True( project.IsFixed );
 			Assert.Equal( new DateTime( 2026, 1, 2 ), project.DateWithLabels.Single().Date );
 			Assert.Equal( "Start", project.DateWithLabels.Single().Label );
+
+			// Fixed dates that come day-first are read so on a month-first machine, each with its label.
+			string extended = JsonConvert.SerializeObject( new { ExtensionField = new[] {
+				new { Key = "DateSelect", Value = "fixed" },
+				new { Key = "DateCustomJson", Value = "[\"04/05/2026\",\"25/12/2026\"]" },
+				new { Key = "DateCustomLabelJson", Value = "[\"May\",\"Christmas\"]" } } } );
+			var dayFirst = new item { itemfields = new[] {
+				new itemfield { name = "Title", value = RalroNoConnection.Base64Encode( "Dayfirst" ) },
+				new itemfield { name = "Oid", value = RalroNoConnection.Base64Encode( "7" ) },
+				new itemfield { name = "ExtendedFields", value = RalroNoConnection.Base64Encode( extended ) } } };
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo( "en-US" );
+			try
+			{
+				project = RBProject.CastFrom( dayFirst );
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
+			Assert.Equal( new[] { new DateTime( 2026, 5, 4 ), new DateTime( 2026, 12, 25 ) }, project.DateWithLabels.Select( d => d.Date ) );
+			Assert.Equal( new[] { "May", "Christmas" }, project.DateWithLabels.Select( d => d.Label ) );
 		}
 
 		[Fact]
@@ -161,7 +188,8 @@ namespace Parts.Tests
 			RBDocument.SelectedSlotName = "Survey";
 			Assert.Equal( RBStatus.eOk, RBConnect.SaveConnection() );
 			Assert.Equal( 0, RBConnect.Status );
-			Assert.NotEmpty( Directory.GetFiles( Path.Combine( fx.Folder, "settings" ), "user.config", SearchOption.AllDirectories ) );
+			string config = Assert.Single( Directory.GetFiles( Path.Combine( fx.Folder, "settings" ), "user.config", SearchOption.AllDirectories ) );
+			Assert.DoesNotContain( "secret", File.ReadAllText( config ) );
 
 			// A later run starts with nothing but the saved settings.
 			RBDocument.Url = RBDocument.Login = RBDocument.Pwd = RBDocument.PrjTitle = RBDocument.SelectedSlotName = null;
@@ -178,6 +206,7 @@ namespace Parts.Tests
 			RBConnect.ResetStatus();
 			Assert.Equal( 1, RBConnect.Status );
 			Assert.Equal( "Undefined", RBConnect.ProjectName );
+			Assert.DoesNotContain( fx.Url, File.ReadAllText( config ) );
 			Assert.Equal( RBStatus.eBadLogin, RBConnect.DoConnect() );
 		}
 

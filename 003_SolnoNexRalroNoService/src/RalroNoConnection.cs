@@ -13,13 +13,13 @@ namespace SolnoNex
     public static class RalroNoConnection
     {
         /// <summary>
-        /// A client on a BasicHttpBinding to csUrl as given. The proxy is used only when bUseProxy
-        /// is set; bKeepSession sets AllowCookies, which keeps the session cookie of MAPLogin for
-        /// the later calls.
+        /// A client on a BasicHttpBinding to csUrl as given, with transport security (TLS) for an
+        /// https URL. The proxy is used only when bUseProxy is set; bKeepSession sets AllowCookies,
+        /// which keeps the session cookie of MAPLogin for the later calls.
         /// </summary>
         public static bim_wsdlPortTypeClient ConnectService(string csUrl, string csEndpointName, bool bUseProxy, string csProxyAddress, string csProxyUser, string csProxyPwd, bool bKeepSession)
         {
-            BasicHttpBinding cBinding = new BasicHttpBinding();
+            BasicHttpBinding cBinding = new BasicHttpBinding(csUrl.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
             cBinding.Name = csEndpointName;
             cBinding.AllowCookies = bKeepSession;
 

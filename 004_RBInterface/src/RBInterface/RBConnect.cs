@@ -4,6 +4,8 @@ namespace RBInterface
     using System.Collections.Generic;
     using System.Net.Http;
     using System.Net.Http.Headers;
+    using System.Security.Cryptography;
+    using System.Text;
     using System.Windows;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
@@ -34,7 +36,7 @@ namespace RBInterface
                 MessageBox.Show("Please, define serial");
             }
 
-            string csUrl = @"http://" + m_csSerial + ".service-host.example/realbim/services?wsdl";
+            string csUrl = @"https://" + m_csSerial + ".service-host.example/realbim/services?wsdl";
             return csUrl;
         }
 
@@ -459,7 +461,7 @@ namespace RBInterface
             {
                 Settings1.Default.Url = RBDocument.Url;
                 Settings1.Default.Login = RBDocument.Login;
-                Settings1.Default.Pwd = RBDocument.Pwd;
+                Settings1.Default.Pwd = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(RBDocument.Pwd), null, DataProtectionScope.CurrentUser));
                 Settings1.Default.PrjOid = RBDocument.SelectedProject.Oid;
                 Settings1.Default.SlotDate = RBDocument.SelectedSlot.Value;
                 Settings1.Default.PrjTitle = RBDocument.SelectedProject.Title;
@@ -487,7 +489,15 @@ namespace RBInterface
 
             RBDocument.Url = Settings1.Default.Url;
             RBDocument.Login = Settings1.Default.Login;
-            RBDocument.Pwd = Settings1.Default.Pwd;
+            try
+            {
+                RBDocument.Pwd = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(Settings1.Default.Pwd), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                // A connection saved before the password was protected holds it as it was typed.
+                RBDocument.Pwd = Settings1.Default.Pwd;
+            }
             RBDocument.PrjectRestoreId = Settings1.Default.PrjOid;
             RBDocument.SelectedSlotName = Settings1.Default.SlotName;
 
@@ -627,6 +637,8 @@ namespace RBInterface
             Settings1.Default.PrjOid = 0;
             Settings1.Default.PrjTitle = String.Empty;
             RBConnect.ProjectName = String.Empty;
+
+            Settings1.Default.Save();
         }
     }
 }

@@ -83,7 +83,7 @@ namespace RealBimInterface.Object
                     {
                         DateTime cDate = DateTime.MinValue;
                         var culture = System.Globalization.CultureInfo.GetCultureInfo("en-GB");
-                        if (DateTime.TryParse(token.Value<string>(), out cDate))
+                        if (DateTime.TryParse(token.Value<string>(), culture, System.Globalization.DateTimeStyles.None, out cDate))
                             cRet.CustomDates.Add(cDate);
 
                     }
