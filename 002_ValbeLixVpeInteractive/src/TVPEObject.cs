@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 namespace ValbeLix.VpeInteractive
 {
-	/// <remarks>This Class only wraps the VPE object. Actually the values are held by VpeObjects in VPEDLL.dll.</remarks>
+	/// <remarks>This Class only wraps the VPE object. Actually the values are held by VpeObjects in the native library vpei3261.dll, reached through VPEDLL.</remarks>
 	public class TVPEObject
 	{
         protected IntPtr hVpeObject;
@@ -47,7 +47,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return (double)(VPEDLL.VpeGetPenSize(hVpeObject));
+                return VPEDLL.VpeGetPenSize(hVpeObject);
             }
             set
             {
@@ -80,7 +80,7 @@ namespace ValbeLix.VpeInteractive
             // conversions.
             get
             {
-                return Utils.IntToColor((VPEDLL.VpeGetPenColor(hVpeObject)));
+                return Utils.IntToColor(VPEDLL.VpeGetPenColor(hVpeObject));
             }
             set
             {
@@ -997,7 +997,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return (double)(VPEDLL.VpeGetDividerPenSize(hVpeObject));
+                return VPEDLL.VpeGetDividerPenSize(hVpeObject);
             }
             set
             {
@@ -1011,7 +1011,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return Utils.IntToColor((VPEDLL.VpeGetDividerPenColor(hVpeObject)));
+                return Utils.IntToColor(VPEDLL.VpeGetDividerPenColor(hVpeObject));
             }
             set
             {
@@ -1042,7 +1042,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return (double)(VPEDLL.VpeGetAltDividerPenSize(hVpeObject));
+                return VPEDLL.VpeGetAltDividerPenSize(hVpeObject);
             }
             set
             {
@@ -1056,7 +1056,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return Utils.IntToColor((VPEDLL.VpeGetAltDividerPenColor(hVpeObject)));
+                return Utils.IntToColor(VPEDLL.VpeGetAltDividerPenColor(hVpeObject));
             }
             set
             {
@@ -1070,7 +1070,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return (double)(VPEDLL.VpeGetBottomLinePenSize(hVpeObject));
+                return VPEDLL.VpeGetBottomLinePenSize(hVpeObject);
             }
             set
             {
@@ -1084,7 +1084,7 @@ namespace ValbeLix.VpeInteractive
         {
             get
             {
-                return Utils.IntToColor((VPEDLL.VpeGetBottomLinePenColor(hVpeObject)));
+                return Utils.IntToColor(VPEDLL.VpeGetBottomLinePenColor(hVpeObject));
             }
             set
             {
@@ -1282,7 +1282,7 @@ namespace ValbeLix.VpeInteractive
             hTempObj = VPEDLL.VpeGetInsertedVpeObject(hVpeObject, Index);
             // A zero handle is the native library's only failure signal here, so the exception
             // message can only list possible causes and cannot name the actual one.
-            if (hTempObj == (IntPtr)(0))
+            if (hTempObj == IntPtr.Zero)
             {
                 throw new InvalidOperationException("An underlaying VPE API routine has failed. Possible causes: Invalid arguments, conversion of datatype impossible, Out of Memory, File not Found, etc.");
             }
@@ -1329,7 +1329,7 @@ namespace ValbeLix.VpeInteractive
             {
                 IntPtr hTempObj;
                 hTempObj = VPEDLL.VpeGetNextObject(hVpeObject);
-                if (hTempObj == (IntPtr)(0)) return null;
+                if (hTempObj == IntPtr.Zero) return null;
                 else return new TVPEObject(hTempObj);
             }
         }
@@ -1342,7 +1342,7 @@ namespace ValbeLix.VpeInteractive
             {
                 IntPtr hTempTemplateObject;
                 hTempTemplateObject = VPEDLL.VpeGetObjTemplateObject(hVpeObject);
-                if (hTempTemplateObject == (IntPtr)(0))
+                if (hTempTemplateObject == IntPtr.Zero)
                 {
                     throw new InvalidOperationException("An underlaying VPE API routine has failed. Possible causes: Invalid arguments, conversion of datatype impossible, Out of Memory, File not Found, etc.");
                 }
@@ -1425,7 +1425,7 @@ namespace ValbeLix.VpeInteractive
             {
                 IntPtr hTempObj;
                 hTempObj = VPEDLL.VpeGetControlGroupObject(hVpeObject);
-                if (hTempObj == (IntPtr)(0)) return null;
+                if (hTempObj == IntPtr.Zero) return null;
                 else return new TVPEObject(hTempObj);
             }
 
@@ -1443,7 +1443,7 @@ namespace ValbeLix.VpeInteractive
             {
                 IntPtr hTempObj;
                 hTempObj = VPEDLL.VpeGetControlFieldObject(hVpeObject);
-                if (hTempObj == (IntPtr)(0)) return null;
+                if (hTempObj == IntPtr.Zero) return null;
                 else return new TVPEObject(hTempObj);
             }
             
@@ -1460,7 +1460,7 @@ namespace ValbeLix.VpeInteractive
             {
                 IntPtr hTempObj;
                 hTempObj = VPEDLL.VpeGetControlTplVpeObject(hVpeObject);
-                if (hTempObj == (IntPtr)(0)) return null;
+                if (hTempObj == IntPtr.Zero) return null;
                 else return new TVPEObject(hTempObj);
             }
             

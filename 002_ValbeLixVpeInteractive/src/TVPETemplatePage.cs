@@ -15,9 +15,9 @@ namespace ValbeLix.VpeInteractive
 		protected IntPtr hTemplatePage;
 
 		/// <summary>
-		/// Contructor internally creating a reference the relevant VPE Template_Ppage object.
+		/// Constructor internally creating a reference to the relevant VPE Template_Page object.
 		/// </summary>
-		/// <param name="htemplate_page">VPE Template_Paga internal handle</param>
+		/// <param name="htemplate_page">VPE Template_Page internal handle</param>
 		public TVPETemplatePage( IntPtr htemplate_page )
 		{
 			this.hTemplatePage = htemplate_page;
