@@ -305,13 +305,11 @@ namespace RBInterface
             try
             {
 
-                string csType = idTypeFile;
-                int nPrjId = PrjId;
                 List<datafield> lDatafields = new List<datafield>();
-                lDatafields.Add(new datafield { name = "ProjectId", value = RalroNoConnection.Base64Encode(nPrjId.ToString()) });
+                lDatafields.Add(new datafield { name = "ProjectId", value = RalroNoConnection.Base64Encode(PrjId.ToString()) });
 
 
-                string csFileName = System.IO.Path.GetFileName(cInfo.Name); ;
+                string csFileName = System.IO.Path.GetFileName(cInfo.Name);
                 lDatafields.Add(new datafield { name = "FileName", value = RalroNoConnection.Base64Encode(csFileName) });
 
                 byte[] FileBytes = System.IO.File.ReadAllBytes(csPath);
@@ -323,7 +321,7 @@ namespace RBInterface
 
 
                 lDatafields.Add(new datafield { name = "Date", value = RalroNoConnection.Base64Encode(cDate.ToString(cCultureRef)) });
-                lDatafields.Add(new datafield { name = "Type", value = RalroNoConnection.Base64Encode(csType) });
+                lDatafields.Add(new datafield { name = "Type", value = RalroNoConnection.Base64Encode(idTypeFile) });
 
 
 
@@ -473,9 +471,9 @@ namespace RBInterface
 
                 Settings1.Default.Save();
             }
-            catch (System.Exception eSs)
+            catch (System.Exception e)
             {
-                RBConnect.m_csErrorStatus = eSs.Message;
+                RBConnect.m_csErrorStatus = e.Message;
                 return RBStatus.eError;
             }
 
@@ -579,14 +577,12 @@ namespace RBInterface
                 return cStatus;
             }
 
-            List<RBProject> lFoo = new List<RBProject>();
-
-            lFoo = RBProject.CastFrom(cProjects);
-            foreach (var foo in lFoo)
+            List<RBProject> lProjects = RBProject.CastFrom(cProjects);
+            foreach (var cPrj in lProjects)
             {
-                if (foo.Oid == RBDocument.PrjectRestoreId)
+                if (cPrj.Oid == RBDocument.PrjectRestoreId)
                 {
-                    RBDocument.SelectedProject = foo;
+                    RBDocument.SelectedProject = cPrj;
                     return RBStatus.eOk;
                 }
             }
@@ -605,7 +601,6 @@ namespace RBInterface
             if (selProject == null)
                 return RBStatus.eError;
 
-            cStatus = RBStatus.eError;
             RBWizardCForm frmC = new RBWizardCForm(selProject, out cStatus);
             if (cStatus != RBStatus.eOk)
             {

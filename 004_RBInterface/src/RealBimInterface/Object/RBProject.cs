@@ -56,12 +56,12 @@ namespace RealBimInterface.Object
         {
             RBProject cRet = new RBProject();
 
-            cRet.Title = RalroNoConnection.Base64Decode(cProject.itemfields.First(foo => foo.name == "Title").value);
-            cRet.Oid = Convert.ToInt32(RalroNoConnection.Base64Decode(cProject.itemfields.First(foo => foo.name == "Oid").value));
+            cRet.Title = RalroNoConnection.Base64Decode(cProject.itemfields.First(field => field.name == "Title").value);
+            cRet.Oid = Convert.ToInt32(RalroNoConnection.Base64Decode(cProject.itemfields.First(field => field.name == "Oid").value));
             cRet.CustomDates = new List<DateTime>();
             cRet.CustomDatesLabel = new List<string>();
 
-            string csJSonFields = RalroNoConnection.Base64Decode(cProject.itemfields.First(foo => foo.name == "ExtendedFields").value);
+            string csJSonFields = RalroNoConnection.Base64Decode(cProject.itemfields.First(field => field.name == "ExtendedFields").value);
             dynamic result = JObject.Parse(csJSonFields);
 
             JArray Fields = result.ExtensionField;
